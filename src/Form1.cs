@@ -93,9 +93,7 @@ namespace SolteRex
 
         private void pictureBoxUserPAPER_Click(object sender, EventArgs e)
         {
-            // This literal has to stay equal to PAPER, and the literal in the ROCK handler equal
-            // to ROCK, if the constant values ever change.
-            userChoice = 2;
+            userChoice = PAPER;
             int aiThrow = AIThrow();
             switch (aiThrow)
             {
@@ -124,7 +122,7 @@ namespace SolteRex
 
         private void pictureBoxUserROCK_Click(object sender, EventArgs e)
         {
-            userChoice = 1;
+            userChoice = ROCK;
             int aiThrow = AIThrow();
             switch (aiThrow)
             {
