@@ -151,12 +151,10 @@ namespace SolteRex
         // GROUPED METHODS
         private int AIThrow()
         {
-            int aiThrow = 0;
             // Random.Next treats its upper bound as exclusive, so SCISSORS + 1 is needed to make
             // SCISSORS (3) a possible throw; the result is always 1, 2 or 3 and matches one of the
             // case labels in each click handler.
-            aiThrow = randomizer.Next(ROCK, SCISSORS + 1);
-            return aiThrow;
+            return randomizer.Next(ROCK, SCISSORS + 1);
         }
     }
 // ===============================================================
